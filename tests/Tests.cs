@@ -5,7 +5,7 @@ Directory.SetCurrentDirectory(Directory.CreateTempSubdirectory().FullName);
 Directory.CreateDirectory("assets/maps");
 File.WriteAllText("assets/maps/a", "map");
 var storage = new StorageManager();
-int failed = 0;
+Int32 failed = 0;
 void Check(String name, Boolean passed)
 {
 	if (!passed)
